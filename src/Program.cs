@@ -1,0 +1,61 @@
+namespace Who_likes_it
+{
+    class Program
+    {
+        public string Likes(string[] str)
+        {
+            string Tem;
+            // Zero or one name takes the singular verb, and two or more take the plural.
+            if(str.Length <= 1)
+            {
+                Tem = " likes this";
+            }
+            else
+            {
+                Tem = " like this";
+            }
+
+            string TestVal = "";
+            string TestVal1 = "";
+
+            if (str.Length >= 1 && str.Length <4)
+            {
+                if(str.Length>1)
+                {
+                    TestVal =" and " + str[1];
+                }
+                if(str.Length>2)
+                {
+                    // With three names this replaces the two-name suffix, so the second name is
+                    // joined by a comma and the third by "and".
+                    TestVal = " , " +str[1];
+                    TestVal1 =" and " + str[2];
+                }
+                string Str = str[0] +TestVal+  TestVal1 + Tem;
+                return Str;
+            }
+
+            if (str.Length>=4)
+            {
+                // The count excludes the two names shown, so five names give "3 Others".
+                var Stri =  str.Length - 2;
+                string strng = str[0] + " , " + str[1] + " and " + Stri+" Others";
+                return strng;
+                
+            }
+            else
+            {
+                // Only an empty array reaches here.
+                string Noone = "no one" + Tem;
+                return Noone;
+            }
+        }
+
+        static void Main(string[] args)
+        {
+            string[] str = { };
+            Program obj = new Program();
+            obj.Likes(str);
+        }
+    }
+}
