@@ -39,7 +39,7 @@ namespace Who_likes_it
             {
                 // The count excludes the two names shown, so five names give "3 Others".
                 var Stri =  str.Length - 2;
-                string strng = str[0] + " , " + str[1] + " and " + Stri+" Others";
+                string strng = str[0] + " , " + str[1] + " and " + Stri+" Others" + Tem;
                 return strng;
                 
             }
@@ -53,9 +53,9 @@ namespace Who_likes_it
 
         static void Main(string[] args)
         {
-            string[] str = { };
+            string[] str = args;
             Program obj = new Program();
-            obj.Likes(str);
+            System.Console.WriteLine(obj.Likes(str));
         }
     }
 }
