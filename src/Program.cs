@@ -2,11 +2,11 @@ namespace Who_likes_it
 {
     class Program
     {
-        public string Likes(string[] str)
+        public string Likes(string[] names)
         {
             string Tem;
             // Zero or one name takes the singular verb, and two or more take the plural.
-            if(str.Length <= 1)
+            if(names.Length <= 1)
             {
                 Tem = " likes this";
             }
@@ -18,28 +18,28 @@ namespace Who_likes_it
             string TestVal = "";
             string TestVal1 = "";
 
-            if (str.Length >= 1 && str.Length <4)
+            if (names.Length >= 1 && names.Length <4)
             {
-                if(str.Length>1)
+                if(names.Length>1)
                 {
-                    TestVal =" and " + str[1];
+                    TestVal =" and " + names[1];
                 }
-                if(str.Length>2)
+                if(names.Length>2)
                 {
                     // With three names this replaces the two-name suffix, so the second name is
                     // joined by a comma and the third by "and".
-                    TestVal = " , " +str[1];
-                    TestVal1 =" and " + str[2];
+                    TestVal = " , " +names[1];
+                    TestVal1 =" and " + names[2];
                 }
-                string Str = str[0] +TestVal+  TestVal1 + Tem;
+                string Str = names[0] +TestVal+  TestVal1 + Tem;
                 return Str;
             }
 
-            if (str.Length>=4)
+            if (names.Length>=4)
             {
                 // The count excludes the two names shown, so five names give "3 Others".
-                var Stri =  str.Length - 2;
-                string strng = str[0] + " , " + str[1] + " and " + Stri+" Others" + Tem;
+                var Stri =  names.Length - 2;
+                string strng = names[0] + " , " + names[1] + " and " + Stri+" Others" + Tem;
                 return strng;
                 
             }
