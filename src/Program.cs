@@ -4,49 +4,49 @@ namespace Who_likes_it
     {
         public string Likes(string[] names)
         {
-            string Tem;
+            string verb;
             // Zero or one name takes the singular verb, and two or more take the plural.
             if(names.Length <= 1)
             {
-                Tem = " likes this";
+                verb = " likes this";
             }
             else
             {
-                Tem = " like this";
+                verb = " like this";
             }
 
-            string TestVal = "";
-            string TestVal1 = "";
+            string secondName = "";
+            string thirdName = "";
 
             if (names.Length >= 1 && names.Length <4)
             {
                 if(names.Length>1)
                 {
-                    TestVal =" and " + names[1];
+                    secondName =" and " + names[1];
                 }
                 if(names.Length>2)
                 {
                     // With three names this replaces the two-name suffix, so the second name is
                     // joined by a comma and the third by "and".
-                    TestVal = " , " +names[1];
-                    TestVal1 =" and " + names[2];
+                    secondName = " , " +names[1];
+                    thirdName =" and " + names[2];
                 }
-                string Str = names[0] +TestVal+  TestVal1 + Tem;
+                string Str = names[0] +secondName+  thirdName + verb;
                 return Str;
             }
 
             if (names.Length>=4)
             {
                 // The count excludes the two names shown, so five names give "3 Others".
-                var Stri =  names.Length - 2;
-                string strng = names[0] + " , " + names[1] + " and " + Stri+" Others" + Tem;
+                var others =  names.Length - 2;
+                string strng = names[0] + " , " + names[1] + " and " + others+" Others" + verb;
                 return strng;
                 
             }
             else
             {
                 // Only an empty array reaches here.
-                string Noone = "no one" + Tem;
+                string Noone = "no one" + verb;
                 return Noone;
             }
         }
