@@ -31,31 +31,30 @@ namespace Who_likes_it
                     secondName = " , " +names[1];
                     thirdName =" and " + names[2];
                 }
-                string Str = names[0] +secondName+  thirdName + verb;
-                return Str;
+                string sentence = names[0] +secondName+  thirdName + verb;
+                return sentence;
             }
 
             if (names.Length>=4)
             {
                 // The count excludes the two names shown, so five names give "3 Others".
                 var others =  names.Length - 2;
-                string strng = names[0] + " , " + names[1] + " and " + others+" Others" + verb;
-                return strng;
+                string sentence = names[0] + " , " + names[1] + " and " + others+" Others" + verb;
+                return sentence;
                 
             }
             else
             {
                 // Only an empty array reaches here.
-                string Noone = "no one" + verb;
-                return Noone;
+                string sentence = "no one" + verb;
+                return sentence;
             }
         }
 
         static void Main(string[] args)
         {
-            string[] str = args;
             Program obj = new Program();
-            System.Console.WriteLine(obj.Likes(str));
+            System.Console.WriteLine(obj.Likes(args));
         }
     }
 }
